@@ -1,3 +1,4 @@
+using System;
 using System.IO;
 using System.Windows.Forms;
 
@@ -5,6 +6,14 @@ namespace PSTConverterWizard
 {
     public partial class MainWindow : Form
     {
+        // The program's folder, with its trailing separator; the log file is written in it.
+        private string c3f87b289f3cf6170e42275a817e8ab00 = AppDomain.CurrentDomain.BaseDirectory;
+
+        public MainWindow()
+        {
+            logText("Started " + DateTime.Now);
+        }
+
         /// <summary>
         /// Appends one line to wLog.txt. Every exception is swallowed, so a logging failure never
         /// interrupts the caller.
