@@ -16,7 +16,7 @@ namespace PSTConverterWizard
                 StreamWriter streamWriter;
                 FileStream fileStream = null;
                 FileInfo fileInfo;
-                string logPath = c3f87b289f3cf6170e42275a817e8ab00 + A.c09034fc386241242d765e0bc2a33378e.c55e7d5c6a3a5a524040d140aae842b50(3705);
+                string logPath = appFolder + A.c09034fc386241242d765e0bc2a33378e.c55e7d5c6a3a5a524040d140aae842b50(3705);
                 fileInfo = new FileInfo(logPath);
                 if (!fileInfo.Exists)
                 {

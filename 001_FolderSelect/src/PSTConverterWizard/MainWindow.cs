@@ -7,7 +7,7 @@ namespace PSTConverterWizard
     public partial class MainWindow : Form
     {
         // The program's folder, with its trailing separator; the log file is written in it.
-        private string c3f87b289f3cf6170e42275a817e8ab00 = AppDomain.CurrentDomain.BaseDirectory;
+        private string appFolder = AppDomain.CurrentDomain.BaseDirectory;
 
         public MainWindow()
         {
@@ -26,7 +26,7 @@ namespace PSTConverterWizard
                 FileStream fs = null;
                 FileInfo fi;
 
-                string sPath = c3f87b289f3cf6170e42275a817e8ab00 + "wLog.txt";
+                string sPath = appFolder + "wLog.txt";
                 fi = new FileInfo(sPath);
 
                 // A missing file is created fresh; an existing one is opened in append mode so
